@@ -1,0 +1,2 @@
+<%@ Page %>
+The transaction could not be processed.
