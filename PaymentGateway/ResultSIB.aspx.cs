@@ -7,7 +7,6 @@ using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 
-#nullable disable
 public class PaymentGateway_ResultSIB : BasePageUI, IRequiresSessionState
 {
   protected HtmlHead Head1;
@@ -36,8 +35,8 @@ public class PaymentGateway_ResultSIB : BasePageUI, IRequiresSessionState
       return;
     try
     {
-      LogWriter.WriteLog("ResultSIB.aspx", nameof (Page_Load), Convert.ToString((object) this.Request.UrlReferrer), "PG");
-      this.divTransactionStatus.InnerHtml = CommonMethods.ProcessBankResponse("ResultSIB.aspx", "SIBHOLD", this.Request.QueryString, Convert.ToString((object) this.Request.UrlReferrer));
+      LogWriter.WriteLog("ResultSIB.aspx", nameof (Page_Load), Convert.ToString(this.Request.UrlReferrer), "PG");
+      this.divTransactionStatus.InnerHtml = CommonMethods.ProcessBankResponse("ResultSIB.aspx", "SIBHOLD", this.Request.QueryString, Convert.ToString(this.Request.UrlReferrer));
     }
     catch (Exception ex)
     {
